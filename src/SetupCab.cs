@@ -250,15 +250,16 @@ namespace NetFx3Setup
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.CreateNoWindow = true;
             process.StartInfo.RedirectStandardOutput = true;
-            process.Start();
-            // Output arrives line by line on a thread-pool thread, so the handlers write to the
-            // window through AppendText.
-            process.BeginOutputReadLine();
-
+            // The handler is attached before reading starts, so no early line of dism's output is
+            // dropped.
             if (iCmd == 0)
                 process.OutputDataReceived += new DataReceivedEventHandler(process_OutputDataReceived2012);
             else
                 process.OutputDataReceived += new DataReceivedEventHandler(process_OutputDataReceived);
+            process.Start();
+            // Output arrives line by line on a thread-pool thread, so the handlers write to the
+            // window through AppendText.
+            process.BeginOutputReadLine();
         }
 
         /// <summary>

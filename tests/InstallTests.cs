@@ -41,8 +41,7 @@ namespace NetFx3Setup.Tests
         private string WaitForLog(string line)
         {
             TextBox log = FormTests.Member<TextBox>(form, "textBox1");
-            for (int i = 0; i < 300 && !log.Text.Contains(line); i++) Thread.Sleep(100);
-            Thread.Sleep(300);
+            for (int i = 0; i < 300 && (!log.Text.Contains(line) || Directory.Exists(Folder)); i++) Thread.Sleep(100);
             return log.Text;
         }
 

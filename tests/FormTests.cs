@@ -22,9 +22,7 @@ namespace NetFx3Setup.Tests
 
         internal static T Member<T>(object target, string name)
         {
-            var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            var field = target.GetType().GetField(name, flags);
-            return (T)(field != null ? field.GetValue(target) : target.GetType().GetMethod(name, flags).Invoke(target, null));
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         internal static void Click(Control control)

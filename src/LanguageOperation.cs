@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Resources;
@@ -112,7 +113,7 @@ namespace NetFx3Setup
         private static void GetMenuStrip(string FormName, Control control, System.Resources.ResourceManager rm)
         {
             MenuStrip ms = (MenuStrip)control;
-            foreach (ToolStripMenuItem tsi in ms.Items)
+            foreach (ToolStripMenuItem tsi in ms.Items.OfType<ToolStripMenuItem>())
             {
                 try
                 {
@@ -275,7 +276,7 @@ namespace NetFx3Setup
                 if (ctr is MenuStrip)
                 {
                     MenuStrip ms = (MenuStrip)ctr;
-                    foreach (ToolStripMenuItem tsi in ms.Items)
+                    foreach (ToolStripMenuItem tsi in ms.Items.OfType<ToolStripMenuItem>())
                     {
                         try
                         {
@@ -288,7 +289,7 @@ namespace NetFx3Setup
                         {
                             // Menus are read only three levels deep here, unlike GetSubStrip,
                             // which has no depth limit.
-                            foreach (ToolStripMenuItem tsimenu in tsi.DropDownItems)
+                            foreach (ToolStripMenuItem tsimenu in tsi.DropDownItems.OfType<ToolStripMenuItem>())
                             {
                                 try
                                 {
@@ -299,7 +300,7 @@ namespace NetFx3Setup
                                 }
                                 if (tsimenu.DropDown != null)
                                 {
-                                    foreach (ToolStripMenuItem strip in tsimenu.DropDownItems)
+                                    foreach (ToolStripMenuItem strip in tsimenu.DropDownItems.OfType<ToolStripMenuItem>())
                                     {
                                         try
                                         {

@@ -61,6 +61,7 @@ namespace NetFx3Setup.Tests
             string[] lines;
             using (var form = new SetupCab())
             {
+                form.Controls.Add(new MenuStrip { Items = { new ToolStripMenuItem("文件") { Name = "fileMenu", DropDownItems = { new ToolStripSeparator() } } } });
                 LanguageOperation.ReadControltoText(form.Controls, "SetupCab_");
                 LanguageOperation.ReadControlLocationToText(form.Controls);
                 lines = File.ReadAllLines(file);
@@ -69,6 +70,7 @@ namespace NetFx3Setup.Tests
                 Assert.Contains("this.textBox1.Location = new System.Drawing.Point(" + at.X + ", " + at.Y + ");", lines);
             }
             Assert.Contains("SetupCab_label1    .NET Framework 3.5 安装工具  by", lines);
+            Assert.Contains("SetupCab_fileMenu    文件", lines);
         }
 
         [Fact]

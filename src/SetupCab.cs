@@ -87,9 +87,9 @@ namespace NetFx3Setup
                 object CurrentMajorVersionNumber = rsg.GetValue("CurrentMajorVersionNumber");
                 object CurrentMinorVersionNumber = rsg.GetValue("CurrentMinorVersionNumber");
 
-                // Any missing value among ProductName and the two version numbers ends the program
-                // with an error.
-                if (rsg.GetValue("ProductName") == null || rsg.GetValue("ProductName").ToString().Trim() == "" || CurrentMajorVersionNumber == null || CurrentMinorVersionNumber == null)
+                // A missing or blank ProductName ends the program with an error. Windows 8.1 has no
+                // major and minor version numbers, so those two may be missing.
+                if (rsg.GetValue("ProductName") == null || rsg.GetValue("ProductName").ToString().Trim() == "")
                 {
                     MessageBox.Show(LanguageOperation.ResStr("_B002"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Close();
@@ -104,8 +104,8 @@ namespace NetFx3Setup
                     {
                         ProductName = rsg.GetValue("ProductName").ToString().Trim();
                         CurrentVersion = rsg.GetValue("CurrentVersion").ToString().Trim();
-                        CurrentMajor = CurrentMajorVersionNumber.ToString();
-                        CurrentMinor = CurrentMinorVersionNumber.ToString();
+                        CurrentMajor = Convert.ToString(CurrentMajorVersionNumber);
+                        CurrentMinor = Convert.ToString(CurrentMinorVersionNumber);
                     }
                     catch
                     {

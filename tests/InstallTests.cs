@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -43,6 +44,31 @@ namespace NetFx3Setup.Tests
             TextBox log = FormTests.Member<TextBox>(form, "textBox1");
             for (int i = 0; i < 300 && (!log.Text.Contains(line) || Directory.Exists(Folder)); i++) Thread.Sleep(100);
             return log.Text;
+        }
+
+        [Fact]
+        public void Windows81WithoutVersionNumbersIsAskedToInstall()
+        {
+            // The tests' registry (tests/registry) holds what Windows 8.1 reports: no major or minor version number.
+            string caption = null;
+            EventHandler answer = (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                if (box == null || caption != null) return;
+                caption = box.Text;
+                box.DialogResult = DialogResult.Cancel;
+            };
+            Application.Idle += answer;
+            try
+            {
+                form.Show();
+            }
+            finally
+            {
+                Application.Idle -= answer;
+            }
+            Assert.Equal(LanguageOperation.ResStr("_B0044"), caption);
+            Assert.False(form.Visible);
         }
 
         [Fact]

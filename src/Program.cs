@@ -33,6 +33,8 @@ namespace NetFx3Setup
             {
                 Application.Run(new SetupCab());
             }
+            // Keeps the mutex alive until the window closes, so garbage collection cannot release it.
+            GC.KeepAlive(m);
         }
 
         /// <summary>

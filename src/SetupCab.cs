@@ -20,8 +20,8 @@ namespace NetFx3Setup
     {
         private System.Diagnostics.Process process;
         /// <summary>
-        /// Fires every 100 ms on a thread-pool thread to refresh the elapsed time and raise the
-        /// long-running prompt.
+        /// Fires every 100 ms to refresh the elapsed time and raise the long-running prompt. Its
+        /// SynchronizingObject is the window, so each tick runs on the window's thread.
         /// </summary>
         private System.Timers.Timer setupTimer = new System.Timers.Timer(100);
 
@@ -57,6 +57,7 @@ namespace NetFx3Setup
         public SetupCab()
         {
             InitializeComponent();
+            setupTimer.SynchronizingObject = this;
             setupTimer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
             // The designer text is Simplified Chinese, so translation is only needed for the other
             // languages.
@@ -380,9 +381,10 @@ namespace NetFx3Setup
             {
                 Directory.CreateDirectory(netFXPath);
                 byte[] cab = Properties.Resources.microsoft_windows_netfx3_ondemand_package;
-                FileStream fs = new FileStream(netFXPath + netFXCabName, FileMode.Create, FileAccess.Write);
-                fs.Write(cab, 0, cab.Length);
-                fs.Close();
+                using (FileStream fs = new FileStream(netFXPath + netFXCabName, FileMode.Create, FileAccess.Write))
+                {
+                    fs.Write(cab, 0, cab.Length);
+                }
 
                 return "";
             }

@@ -30,6 +30,30 @@ namespace NetFx3Setup.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// 运行 run；其间第一个满足 match 的窗口出现时交给 answer，返回 answer 的结果
+        /// </summary>
+        internal static string AnswerDialog(Func<Form, bool> match, Func<Form, string> answer, Action run)
+        {
+            string said = null;
+            EventHandler idle = (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(match);
+                if (dialog == null || said != null) return;
+                said = answer(dialog);
+            };
+            Application.Idle += idle;
+            try
+            {
+                run();
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return said;
+        }
+
         [Theory]
         [InlineData("zh-Hans", ".NET Framework 3.5 安装", ".NET Framework 3.5 安装工具  by")]
         [InlineData("zh-Hant", ".NET Framework 3.5 安裝", ".NET Framework 3.5 安裝工具  by")]
@@ -76,24 +100,16 @@ namespace NetFx3Setup.Tests
         [Fact]
         public void AuthorPictureOpensAbout()
         {
-            string shown = null;
-            EventHandler closeAbout = (s, e) =>
+            string shown = AnswerDialog(f => f is dalmelinAbout, about =>
             {
-                var about = Application.OpenForms.OfType<dalmelinAbout>().FirstOrDefault();
-                if (about == null || shown != null) return;
-                shown = about.Controls["label1"].Text;
+                string text = about.Controls["label1"].Text;
                 about.Close();
-            };
-            Application.Idle += closeAbout;
-            try
+                return text;
+            }, () =>
             {
                 using (var form = new SetupCab())
                     Click(form.Controls["pictureBox2"]);
-            }
-            finally
-            {
-                Application.Idle -= closeAbout;
-            }
+            });
             Assert.Equal("NetFx3Setup" + Environment.NewLine + "1.0.0", shown);
         }
 

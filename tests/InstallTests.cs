@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,23 +49,11 @@ namespace NetFx3Setup.Tests
         public void Windows81WithoutVersionNumbersIsAskedToInstall()
         {
             // The tests' registry (tests/registry) holds what Windows 8.1 reports: no major or minor version number.
-            string caption = null;
-            EventHandler answer = (s, e) =>
+            string caption = FormTests.AnswerDialog(f => f != form, box =>
             {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                if (box == null || caption != null) return;
-                caption = box.Text;
                 box.DialogResult = DialogResult.Cancel;
-            };
-            Application.Idle += answer;
-            try
-            {
-                form.Show();
-            }
-            finally
-            {
-                Application.Idle -= answer;
-            }
+                return box.Text;
+            }, form.Show);
             Assert.Equal(LanguageOperation.ResStr("_B0044"), caption);
             Assert.False(form.Visible);
         }

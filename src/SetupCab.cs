@@ -44,7 +44,7 @@ namespace NetFx3Setup
         /// <summary>
         /// Set once the long-running prompt has been shown, so it appears only once.
         /// </summary>
-        bool iiu = false;
+        bool longRunPromptShown = false;
 
         /// <summary>
         /// 必需的设计器变量。
@@ -66,8 +66,8 @@ namespace NetFx3Setup
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            dalmelinAbout bg = new dalmelinAbout();
-            bg.ShowDialog();
+            dalmelinAbout about = new dalmelinAbout();
+            about.ShowDialog();
         }
 
         private void SetupCab_Load(object sender, EventArgs e)
@@ -84,13 +84,13 @@ namespace NetFx3Setup
             else
             {
                 textBox1.Text = "";
-                RegistryKey rsg = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion");
-                object CurrentMajorVersionNumber = rsg.GetValue("CurrentMajorVersionNumber");
-                object CurrentMinorVersionNumber = rsg.GetValue("CurrentMinorVersionNumber");
+                RegistryKey versionKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion");
+                object CurrentMajorVersionNumber = versionKey.GetValue("CurrentMajorVersionNumber");
+                object CurrentMinorVersionNumber = versionKey.GetValue("CurrentMinorVersionNumber");
 
                 // A missing or blank ProductName ends the program with an error. Windows 8.1 has no
                 // major and minor version numbers, so those two may be missing.
-                if (rsg.GetValue("ProductName") == null || rsg.GetValue("ProductName").ToString().Trim() == "")
+                if (versionKey.GetValue("ProductName") == null || versionKey.GetValue("ProductName").ToString().Trim() == "")
                 {
                     MessageBox.Show(LanguageOperation.ResStr("_B002"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Close();
@@ -103,8 +103,8 @@ namespace NetFx3Setup
                     string CurrentMinor = "";
                     try
                     {
-                        ProductName = rsg.GetValue("ProductName").ToString().Trim();
-                        CurrentVersion = rsg.GetValue("CurrentVersion").ToString().Trim();
+                        ProductName = versionKey.GetValue("ProductName").ToString().Trim();
+                        CurrentVersion = versionKey.GetValue("CurrentVersion").ToString().Trim();
                         CurrentMajor = Convert.ToString(CurrentMajorVersionNumber);
                         CurrentMinor = Convert.ToString(CurrentMinorVersionNumber);
                     }
@@ -131,15 +131,15 @@ namespace NetFx3Setup
                     // and the window closes.
                     if (CurrentVersion == "6.3")
                     {
-                        string Tag = "";
+                        string title = "";
                         if (ProductName.StartsWith("Windows 10 "))
-                            Tag = LanguageOperation.ResStr("_B004");
+                            title = LanguageOperation.ResStr("_B004");
                         else
-                            Tag = LanguageOperation.ResStr("_B0044");
+                            title = LanguageOperation.ResStr("_B0044");
 
                         // 1 selects the dism call that uses the bundled cab.
                         osVersion = 1;
-                        if (MessageBox.Show(LanguageOperation.ResStr("_B003"), Tag, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.Cancel)
+                        if (MessageBox.Show(LanguageOperation.ResStr("_B003"), title, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.Cancel)
                         {
                             Close();
                         }
@@ -218,15 +218,15 @@ namespace NetFx3Setup
 
             SetText(LanguageOperation.ResStr("_B012"));
 
-            string ctTmp = VerifyNetFX();
+            string verifyResult = VerifyNetFX();
             // "Less" and "Exceed" come from VerifyNetFX, and an empty result means the folder
             // matched the expected size.
-            if (ctTmp == "LossFolder" || ctTmp == "Less")
+            if (verifyResult == "LossFolder" || verifyResult == "Less")
             {
                 MessageBox.Show(LanguageOperation.ResStr("_B013"), LanguageOperation.ResStr("_B014"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Application.Exit();
             }
-            else if (ctTmp == "Exceed")
+            else if (verifyResult == "Exceed")
             {
                 MessageBox.Show(LanguageOperation.ResStr("_B015"), LanguageOperation.ResStr("_B016"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Application.Exit();
@@ -526,9 +526,9 @@ namespace NetFx3Setup
                 TimeSpan ts = DateTime.Now.ToLocalTime() - startTime.ToLocalTime();
 
                 // The prompt appears once the elapsed minutes reach 26, and answering Yes exits.
-                if (ts.Minutes > 25 && iiu == false)
+                if (ts.Minutes > 25 && longRunPromptShown == false)
                 {
-                    iiu = true;
+                    longRunPromptShown = true;
                     if (MessageBox.Show(LanguageOperation.ResStr("_B018"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         Application.Exit();
                 }

@@ -139,14 +139,12 @@ namespace NetFx3Setup
         public static void GetStatusStrip(string FormName, Control control, System.Resources.ResourceManager rm)
         {
             StatusStrip stripMenu = (StatusStrip)control;
-            foreach (object item in stripMenu.Items)
+            // Every status strip item is a ToolStripItem, so labels are translated as well as
+            // buttons.
+            foreach (ToolStripItem Menu in stripMenu.Items)
             {
-                ToolStripItem Menu = null;
                 try
                 {
-                    // Every status strip item is a ToolStripItem, so this cast accepts labels as
-                    // well as buttons.
-                    Menu = (ToolStripItem)item;
                     Menu.Text = rm.GetObject(FormName + "_" + Menu.Name).ToString();
                 }
                 catch

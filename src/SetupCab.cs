@@ -85,8 +85,6 @@ namespace NetFx3Setup
             {
                 textBox1.Text = "";
                 RegistryKey versionKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion");
-                object CurrentMajorVersionNumber = versionKey.GetValue("CurrentMajorVersionNumber");
-                object CurrentMinorVersionNumber = versionKey.GetValue("CurrentMinorVersionNumber");
 
                 // A missing or blank ProductName ends the program with an error. Windows 8.1 has no
                 // major and minor version numbers, so those two may be missing.
@@ -105,8 +103,8 @@ namespace NetFx3Setup
                     {
                         ProductName = versionKey.GetValue("ProductName").ToString().Trim();
                         CurrentVersion = versionKey.GetValue("CurrentVersion").ToString().Trim();
-                        CurrentMajor = Convert.ToString(CurrentMajorVersionNumber);
-                        CurrentMinor = Convert.ToString(CurrentMinorVersionNumber);
+                        CurrentMajor = Convert.ToString(versionKey.GetValue("CurrentMajorVersionNumber"));
+                        CurrentMinor = Convert.ToString(versionKey.GetValue("CurrentMinorVersionNumber"));
                     }
                     catch
                     {
@@ -447,9 +445,7 @@ namespace NetFx3Setup
         private long GetDirSize(DirectoryInfo dir)
         {
             long size = 0;
-            int fileCount = 0;
             FileInfo[] file = dir.GetFiles();
-            fileCount = file.Length;
             for (int i = 0; i < file.Length; i++)
                 size = size + file[i].Length;
             DirectoryInfo[] subdir = dir.GetDirectories();
@@ -534,8 +530,7 @@ namespace NetFx3Setup
                 }
 
                 // For 83 seconds elapsed, the label shows "01:23".
-                string Tmp = ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00");
-                toolTime.Text = LanguageOperation.ResStr("_B001") + Tmp;
+                toolTime.Text = LanguageOperation.ResStr("_B001") + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00");
             }
             catch { }
         }

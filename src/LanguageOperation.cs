@@ -278,7 +278,7 @@ namespace NetFx3Setup
                     {
                         try
                         {
-                            if (tsi.Text != "") WriteBin(Prefix + tsi.Name + "    " + tsi.Text);
+                            if (tsi.Text != "") AppendLine(Prefix + tsi.Name + "    " + tsi.Text);
                         }
                         catch
                         {
@@ -291,7 +291,7 @@ namespace NetFx3Setup
                             {
                                 try
                                 {
-                                    if (tsimenu.Text != "") WriteBin(Prefix + tsimenu.Name + "    " + tsimenu.Text);
+                                    if (tsimenu.Text != "") AppendLine(Prefix + tsimenu.Name + "    " + tsimenu.Text);
                                 }
                                 catch
                                 {
@@ -302,7 +302,7 @@ namespace NetFx3Setup
                                     {
                                         try
                                         {
-                                            if (strip.Text != "") WriteBin(Prefix + strip.Name + "    " + strip.Text);
+                                            if (strip.Text != "") AppendLine(Prefix + strip.Name + "    " + strip.Text);
                                         }
                                         catch
                                         {
@@ -320,7 +320,7 @@ namespace NetFx3Setup
                     {
                         try
                         {
-                            if (ch.Text != "") WriteBin(Prefix + ch.Name + "    " + ch.Text);
+                            if (ch.Text != "") AppendLine(Prefix + ch.Name + "    " + ch.Text);
                         }
                         catch
                         {
@@ -336,14 +336,14 @@ namespace NetFx3Setup
                         try
                         {
                             Menu = (ToolStripMenuItem)item;
-                            if (Menu.Text != "") WriteBin(Prefix + Menu.Name + "    " + Menu.Text);
+                            if (Menu.Text != "") AppendLine(Prefix + Menu.Name + "    " + Menu.Text);
                             // Context menu items are read two levels deep.
                             foreach (object Unit in Menu.DropDownItems)
                             {
                                 try
                                 {
                                     ToolStripMenuItem strip = (ToolStripMenuItem)Unit;
-                                    if (strip.Text != "") WriteBin(Prefix + strip.Name + "    " + strip.Text);
+                                    if (strip.Text != "") AppendLine(Prefix + strip.Name + "    " + strip.Text);
                                 }
                                 catch
                                 {
@@ -359,7 +359,7 @@ namespace NetFx3Setup
                 {
                     try
                     {
-                        if (ctr.Text != "") WriteBin(Prefix + ctr.Name + "    " + ctr.Text);
+                        if (ctr.Text != "") AppendLine(Prefix + ctr.Name + "    " + ctr.Text);
                     }
                     catch
                     {
@@ -383,7 +383,7 @@ namespace NetFx3Setup
                 {
                     // Produces designer-style lines, for example "this.textBox1.Location = new
                     // System.Drawing.Point(160, 40);".
-                    WriteBin("this." + ctr.Name + ".Location = new System.Drawing.Point(" + ctr.Location.X + ", " + ctr.Location.Y + ");");
+                    AppendLine("this." + ctr.Name + ".Location = new System.Drawing.Point(" + ctr.Location.X + ", " + ctr.Location.Y + ");");
                 }
                 catch
                 {
@@ -398,7 +398,7 @@ namespace NetFx3Setup
         /// 追加写入文本文件
         /// </summary>
         /// <param name="str">字符串</param>
-        public static void WriteBin(string str)
+        public static void AppendLine(string str)
         {
             // The file is only appended to, never truncated, so repeated runs add up. Opening and
             // closing it for each line writes every line to disk at once. Exceptions are not
